@@ -79,7 +79,7 @@ namespace example
 
             // A failing hook records its failure this way before it rethrows or returns false.
             screen.FillMessageObject("scrpmngscrpnotemain : PerformTask(sControlID = \"btnSave\")", "ILBO0009", "The note could not be saved.");
-            foreach (string[] entry in ((Message)((ISessionManager)HttpContext.Current.Session["SessionManager"]).GetMessageObject()).Messages)
+            foreach (string[] entry in ((Message)message).Messages)
             {
                 Show("message in session", string.Join(" | ", entry));
             }
