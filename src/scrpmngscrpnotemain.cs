@@ -36,8 +36,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                IControl rControl = null;
-                return rControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -59,8 +58,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                string s = "";
-                return s;
+                return "";
             }
             catch (Exception e)
             {
@@ -115,8 +113,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                IGlobalVariable rVariable = null;
-                return rVariable;
+                return null;
             }
             catch (Exception e)
             {
@@ -156,8 +153,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -280,8 +276,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception e)
             {
@@ -320,8 +315,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                Object sContextValue = true;
-                return sContextValue;
+                return true;
             }
             catch (Exception e)
             {
@@ -721,8 +715,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                IControl rControl = null;
-                return rControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -735,8 +728,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                IControl rControl = null;
-                return rControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -749,8 +741,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                IControl rControl = null;
-                return rControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -763,8 +754,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                IControl rControl = null;
-                return rControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -777,8 +767,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                IControl rControl = null;
-                return rControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -791,8 +780,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                IControl rControl = null;
-                return rControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -809,8 +797,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                string s = "";
-                return s;
+                return "";
             }
             catch (Exception e)
             {
@@ -823,8 +810,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                string s = "";
-                return s;
+                return "";
             }
             catch (Exception e)
             {
@@ -837,8 +823,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                string s = "";
-                return s;
+                return "";
             }
             catch (Exception e)
             {
@@ -851,8 +836,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                string s = "";
-                return s;
+                return "";
             }
             catch (Exception e)
             {
@@ -865,8 +849,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                string s = "";
-                return s;
+                return "";
             }
             catch (Exception e)
             {
@@ -879,8 +862,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                string s = "";
-                return s;
+                return "";
             }
             catch (Exception e)
             {
@@ -896,8 +878,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -911,8 +892,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -925,8 +905,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -939,8 +918,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -953,8 +931,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -967,8 +944,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1066,8 +1042,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                IGlobalVariable rVariable = null;
-                return rVariable;
+                return null;
             }
             catch (Exception e)
             {
@@ -1080,8 +1055,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                IGlobalVariable rVariable = null;
-                return rVariable;
+                return null;
             }
             catch (Exception e)
             {
@@ -1703,8 +1677,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                Object sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch (Exception e)
             {
@@ -1717,8 +1690,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                Object sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch (Exception e)
             {
@@ -1731,8 +1703,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                Object sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch (Exception e)
             {
@@ -1745,8 +1716,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                Object sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch (Exception e)
             {
@@ -1759,8 +1729,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                Object sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch (Exception e)
             {
@@ -1773,8 +1742,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                Object sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch (Exception e)
             {
@@ -1996,8 +1964,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception e)
             {
@@ -2010,8 +1977,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception e)
             {
@@ -2024,8 +1990,7 @@ namespace scrpmngscrpnote_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception e)
             {
